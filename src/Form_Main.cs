@@ -51,11 +51,12 @@ namespace projeh
                 }
             } while (q);
             frm.Close();
-            // Abort is the only way out of the loop without a login, so it closes this window
-            // before it is shown.
+            // Abort is the only way out of the loop without a login, so it closes this window.
+            // The close waits until Load is over: Mono disposes a window closed inside its Load
+            // while it is still being shown.
             if (r==DialogResult.Abort)
             {
-                this.Close();
+                this.BeginInvoke(new MethodInvoker(this.Close));
             }
         }
 

@@ -221,6 +221,22 @@ namespace projeh
 
         private void toolStripButton_Search_Click(object sender, EventArgs e)
         {
+            // Asks for a student number and moves to that student's first link. Input that is not a
+            // number moves nothing.
+            int personId;
+            if (int.TryParse(Microsoft.VisualBasic.Interaction.InputBox(this.label1.Text, this.Text, "", -1, -1), out personId))
+            {
+                int position = this.projectOfPersonBindingSource.Find("PersonID", personId);
+                if (position >= 0)
+                {
+                    this.projectOfPersonBindingSource.Position = position;
+                }
+                else
+                {
+                    MessageBox.Show(Properties.Settings.Default.Not_Found, Properties.Settings.Default.Program_Title,
+                        MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
         }
 
         protected override void Dispose(bool disposing)

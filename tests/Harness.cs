@@ -1,0 +1,200 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Npgsql;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace projeh.Tests
+{
+    /// <summary>
+    /// The test run's own database, projeh_test, made afresh from db/schema.sql; the program's adapters
+    /// are pointed at it, so a user's data is never touched.
+    /// </summary>
+    static class Db
+    {
+        const string Server = "Host=localhost;Username=projeh;Password=projeh;Database=";
+
+        static Db()
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(Server + "postgres"))
+            {
+                connection.Open();
+                new NpgsqlCommand("DROP DATABASE IF EXISTS projeh_test WITH (FORCE)", connection).ExecuteNonQuery();
+                new NpgsqlCommand("CREATE DATABASE projeh_test", connection).ExecuteNonQuery();
+            }
+            Properties.Settings.Default["projehConnectionString"] = Server + "projeh_test";
+        }
+
+        /// <summary>
+        /// Leaves only db/schema.sql's tables and rows.
+        /// </summary>
+        public static void Reset()
+        {
+            Scalar("DROP SCHEMA public CASCADE; CREATE SCHEMA public; "
+                + File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "schema.sql")));
+        }
+
+        /// <summary>
+        /// Runs sql, whose @p0, @p1, … take the values, and returns the first value it reads.
+        /// </summary>
+        public static object Scalar(string sql, params object[] values)
+        {
+            using (NpgsqlConnection connection = new NpgsqlConnection(Properties.Settings.Default.projehConnectionString))
+            using (NpgsqlCommand command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < values.Length; i++)
+                {
+                    command.Parameters.AddWithValue("p" + i, values[i]);
+                }
+                return command.ExecuteScalar();
+            }
+        }
+
+        public static long Count(string table, string where = "true", params object[] values)
+        {
+            return (long)Scalar("SELECT count(*) FROM " + table + " WHERE " + where, values);
+        }
+    }
+
+    /// <summary>
+    /// Drives the program's windows as a user does, from a WinForms timer on the UI thread.
+    /// </summary>
+    static class Ui
+    {
+        /// <summary>
+        /// The texts of the message boxes that Message steps closed, in order.
+        /// </summary>
+        public static readonly List<string> Messages = new List<string>();
+
+        /// <summary>
+        /// Calls start, which shows a modal window, while the steps play in order; a step that returns
+        /// false is tried again at the next tick. A step that throws, or 30 seconds without the end,
+        /// closes every window and fails the test.
+        /// </summary>
+        public static void Play(Action start, params Func<bool>[] steps)
+        {
+            Messages.Clear();
+            int next = 0;
+            Exception failure = null;
+            DateTime deadline = DateTime.Now.AddSeconds(30);
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                if (next >= steps.Length || failure != null)
+                {
+                    return;
+                }
+                // The step may show a modal box, inside which the steps after it play.
+                int step = next++;
+                try
+                {
+                    if (!steps[step]())
+                    {
+                        next = step;
+                        if (DateTime.Now > deadline)
+                        {
+                            throw new TimeoutException("step " + step + " waited too long");
+                        }
+                    }
+                }
+                catch (Exception exp)
+                {
+                    failure = exp;
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    {
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                start();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            if (failure != null)
+            {
+                throw new Exception("UI step failed", failure);
+            }
+            Assert.Equal(steps.Length, next);
+        }
+
+        /// <summary>
+        /// A step that waits for the visible window of that name and acts on it.
+        /// </summary>
+        public static Func<bool> On(string formName, Action<Form> act)
+        {
+            return () =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Name == formName && f.Visible);
+                if (form != null)
+                {
+                    act(form);
+                }
+                return form != null;
+            };
+        }
+
+        /// <summary>
+        /// A step that waits for a message box, notes its text and closes it.
+        /// </summary>
+        public static Func<bool> Message()
+        {
+            return () =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                {
+                    Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic
+                        | BindingFlags.Instance).GetValue(box));
+                    box.Close();
+                }
+                return box != null;
+            };
+        }
+
+        public static Func<bool> Login(string userName, string password)
+        {
+            return On("Form_Login", login =>
+            {
+                Find<TextBox>(login, "textBox_UserName").Text = userName;
+                Find<TextBox>(login, "textBox_Password").Text = password;
+                Find<Button>(login, "button_Login").PerformClick();
+            });
+        }
+
+        /// <summary>
+        /// Starts the program as Program.Main does and logs in as db/schema.sql's user; the steps
+        /// then play in the main window, which the last of them must close.
+        /// </summary>
+        public static void RunProgram(params Func<bool>[] steps)
+        {
+            Play(() => Application.Run(new Form_Main()), new[] { Login("admin", "admin") }.Concat(steps).ToArray());
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Clicks the tool strip button or menu item of that name.
+        /// </summary>
+        public static void Click(Form form, string name)
+        {
+            Func<ToolStripItemCollection, IEnumerable<ToolStripItem>> all = null;
+            all = items => items.Cast<ToolStripItem>().SelectMany(item => new[] { item }.Concat(
+                item is ToolStripMenuItem ? all(((ToolStripMenuItem)item).DropDownItems) : new ToolStripItem[0]));
+            all(form.Controls.OfType<ToolStrip>().Single().Items).Single(item => item.Name == name).PerformClick();
+        }
+    }
+}
