@@ -96,6 +96,7 @@ namespace projeh
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "UserName", HeaderText = "نام کاربری" });
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "FormID", HeaderText = "شماره فرم" });

@@ -96,6 +96,7 @@ namespace projeh
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "FormID", HeaderText = "شماره فرم" });
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "FormName", HeaderText = "نام فرم", Width = 200 });

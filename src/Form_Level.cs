@@ -96,6 +96,7 @@ namespace projeh
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "LevelID", HeaderText = "شماره سطح" });
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "LevelName", HeaderText = "سطح تحصیلی", Width = 200 });

@@ -519,6 +519,9 @@ namespace projeh
             // 
             // dataGridView1
             // 
+            // Rows are added through the navigator. Mono's grid would take its empty new row as
+            // current when the Load fills the table, and add it as a row.
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.BackgroundColor = SystemColors.ButtonHighlight;
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;

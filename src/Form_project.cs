@@ -96,6 +96,7 @@ namespace projeh
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "ProjectID", HeaderText = "شماره پروژه" });
             this.dataGridView1.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "ProjectName", HeaderText = "نام پروژه" });

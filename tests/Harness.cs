@@ -81,16 +81,13 @@ namespace projeh.Tests
         {
             Messages.Clear();
             int next = 0;
+            bool posted = false;
             Exception failure = null;
             DateTime deadline = DateTime.Now.AddSeconds(30);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
+            Action playNext = () =>
             {
-                if (next >= steps.Length || failure != null)
-                {
-                    return;
-                }
-                // The step may show a modal box, inside which the steps after it play.
+                posted = false;
+                // The step may show a modal window, inside which the steps after it play.
                 int step = next++;
                 try
                 {
@@ -106,10 +103,24 @@ namespace projeh.Tests
                 catch (Exception exp)
                 {
                     failure = exp;
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToList())
-                    {
-                        form.Close();
-                    }
+                }
+            };
+            Control invoker = new Control();
+            invoker.CreateControl();
+            Timer timer = new Timer { Interval = 50 };
+            // Mono does not tick a timer while its own Tick handler runs, so each step runs as a
+            // posted call instead.
+            timer.Tick += (sender, e) =>
+            {
+                if (failure != null && Application.OpenForms.Count > 0)
+                {
+                    // Each tick closes the newest window, down to the one that start showed.
+                    Application.OpenForms[Application.OpenForms.Count - 1].Close();
+                }
+                else if (!posted && next < steps.Length)
+                {
+                    posted = true;
+                    invoker.BeginInvoke(playNext);
                 }
             };
             timer.Start();
@@ -120,6 +131,7 @@ namespace projeh.Tests
             finally
             {
                 timer.Dispose();
+                invoker.Dispose();
             }
             if (failure != null)
             {
@@ -157,6 +169,23 @@ namespace projeh.Tests
                     Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic
                         | BindingFlags.Instance).GetValue(box));
                     box.Close();
+                }
+                return box != null;
+            };
+        }
+
+        /// <summary>
+        /// A step that waits for an input box, types text into it and presses its OK button.
+        /// </summary>
+        public static Func<bool> Input(string text)
+        {
+            return () =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
+                if (box != null)
+                {
+                    box.Controls.OfType<TextBox>().Single().Text = text;
+                    ((Button)box.AcceptButton).PerformClick();
                 }
                 return box != null;
             };
