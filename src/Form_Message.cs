@@ -85,6 +85,8 @@ namespace projeh
             // messagesBindingNavigator
             // 
             this.messagesBindingNavigator.BindingSource = this.messagesBindingSource;
+            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
+            this.messagesBindingNavigator.AddNewItem.Click += (sender, e) => this.messagesBindingSource.MoveLast();
             this.messagesBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.messagesBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

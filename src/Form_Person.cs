@@ -85,6 +85,8 @@ namespace projeh
             // personBindingNavigator
             // 
             this.personBindingNavigator.BindingSource = this.personBindingSource;
+            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
+            this.personBindingNavigator.AddNewItem.Click += (sender, e) => this.personBindingSource.MoveLast();
             this.personBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.personBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -332,6 +332,9 @@ namespace projeh
             this.bindingNavigatorAddNewItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorAddNewItem.Size = new Size(23, 22);
             this.bindingNavigatorAddNewItem.Text = "Add new";
+            // Mono's BindingSource.AddNew leaves the position where it was. The move to the new row
+            // lets the boxes and the grid edit it.
+            this.bindingNavigatorAddNewItem.Click += (sender, e) => this.projectOfPersonBindingSource.MoveLast();
             // 
             // projectOfPersonBindingSource
             // 

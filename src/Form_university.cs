@@ -85,6 +85,8 @@ namespace projeh
             // universityBindingNavigator
             // 
             this.universityBindingNavigator.BindingSource = this.universityBindingSource;
+            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
+            this.universityBindingNavigator.AddNewItem.Click += (sender, e) => this.universityBindingSource.MoveLast();
             this.universityBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.universityBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

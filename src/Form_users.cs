@@ -85,6 +85,8 @@ namespace projeh
             // usersBindingNavigator
             // 
             this.usersBindingNavigator.BindingSource = this.usersBindingSource;
+            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
+            this.usersBindingNavigator.AddNewItem.Click += (sender, e) => this.usersBindingSource.MoveLast();
             this.usersBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.usersBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -54,6 +54,7 @@ namespace projeh.Tests
                 InPersonProject((form, links) =>
                 {
                     Assert.Equal(Properties.Settings.Default.Saveed_Success, Ui.Messages.Last());
+                    Assert.Equal(3, Db.Count("ProjectOfPerson"));
                     Assert.Equal(1, Db.Count("ProjectOfPerson", "PersonID = 8 AND ProjectID = 1"));
                     links.Position = 0;
                     Ui.Click(form, "bindingNavigatorDeleteItem");
@@ -62,7 +63,7 @@ namespace projeh.Tests
                 Ui.Message(),
                 InPersonProject((form, links) =>
                 {
-                    Assert.Equal(0, Db.Count("ProjectOfPerson", "PersonID = 7"));
+                    Assert.Equal(new long[] { 0, 2 }, new[] { Db.Count("ProjectOfPerson", "PersonID = 7"), Db.Count("ProjectOfPerson") });
                     Ui.Click(form, "bindingNavigatorDeleteItem");
                     Ui.Click(form, "toolStripButton_Refresh");
                 }),

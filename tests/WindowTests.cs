@@ -1,0 +1,136 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace projeh.Tests
+{
+    /// <summary>
+    /// The list-and-edit windows and the reports, each opened from its Form_Main menu item.
+    /// </summary>
+    public class WindowTests
+    {
+        public WindowTests()
+        {
+            Db.Reset();
+        }
+
+        /// <summary>
+        /// Logs in, opens the window from its menu item, plays the steps in it, then closes it and
+        /// the main window.
+        /// </summary>
+        static void InWindow(string menuItem, string formName, params Func<bool>[] steps)
+        {
+            Ui.RunProgram(new[] { Ui.On("Form_Main", main => Ui.Click(main, menuItem)) }.Concat(steps).Concat(new[]
+            {
+                Ui.On(formName, form => form.Close()),
+                Ui.On("Form_Main", main => main.Close()),
+            }).ToArray());
+        }
+
+        /// <summary>
+        /// Adds a row through the navigator, types the values into its cells (null leaves a cell,
+        /// such as a serial key, alone) and presses save.
+        /// </summary>
+        static Action<Form> AddAndSave(params string[] values)
+        {
+            return form =>
+            {
+                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+                form.Controls.OfType<BindingNavigator>().Single().AddNewItem.PerformClick();
+                DataGridViewRow row = grid.Rows[((BindingSource)grid.DataSource).Position];
+                for (int i = 0; i < values.Length; i++)
+                {
+                    if (values[i] != null)
+                    {
+                        row.Cells[i].Value = values[i];
+                    }
+                }
+                Ui.Click(form, form.Controls.OfType<BindingNavigator>().Single().Name + "SaveItem");
+            };
+        }
+
+        [Theory]
+        [InlineData("جدولکاربرانToolStripMenuItem", "Form_users", "Users", "sara", "1234", "1")]
+        [InlineData("سطوحدسترسیToolStripMenuItem", "Form_Accesslevel", "AccessLevel", "admin", "3")]
+        [InlineData("پیغامهاToolStripMenuItem", "Form_Message", "Messages", null, "1405/09/23", "سلام", "admin")]
+        [InlineData("تنظیماتToolStripMenuItem", "Form_Setting", "Settings", null, "Ctrl+N", "Ctrl+E")]
+        [InlineData("فرمToolStripMenuItem", "Form_Form", "Forms", null, "Form_Person")]
+        [InlineData("دانشگاهToolStripMenuItem", "Form_Person", "Person", "7", "علی", "رضایی", "1")]
+        [InlineData("پروژهToolStripMenuItem", "Form_university", "University", null, "دانشگاه تهران")]
+        [InlineData("دروسToolStripMenuItem", "Form_Course", "Course", null, "پایگاه داده")]
+        [InlineData("زبانبToolStripMenuItem", "Form_Language", "Language", null, "C#")]
+        [InlineData("سطوحToolStripMenuItem", "Form_Level", "Level", null, "کارشناسی")]
+        public void WindowSavesAnAddedRow(string menuItem, string formName, string table, params string[] values)
+        {
+            string[] columns = null;
+            long before = Db.Count(table);
+            InWindow(menuItem, formName,
+                Ui.On(formName, form =>
+                {
+                    columns = Ui.Find<DataGridView>(form, "dataGridView1").Columns.Cast<DataGridViewColumn>()
+                        .Select(column => column.DataPropertyName).ToArray();
+                    AddAndSave(values)(form);
+                }),
+                Ui.Message());
+            Assert.Equal(new[] { Properties.Settings.Default.Saveed_Success }, Ui.Messages);
+            string[] given = Enumerable.Range(0, values.Length).Where(i => values[i] != null)
+                .Select(i => columns[i] + "::text = @p" + i).ToArray();
+            Assert.Equal(1, Db.Count(table, string.Join(" AND ", given), values.Select(v => (object)v ?? "").ToArray()));
+            Assert.Equal(before + 1, Db.Count(table));
+        }
+
+        [Fact]
+        public void UserSavedUnderANameTakenMeanwhileShowsTheDatabaseErrorAndTheWindowStays()
+        {
+            InWindow("جدولکاربرانToolStripMenuItem", "Form_users",
+                Ui.On("Form_users", form =>
+                {
+                    Db.Scalar("INSERT INTO Users VALUES ('sara', 'first', 1)");
+                    AddAndSave("sara", "second", "1")(form);
+                }),
+                Ui.Message(),
+                Ui.On("Form_users", form => Assert.Contains("users_pkey", Ui.Messages.Single())));
+            Assert.Equal("first", Db.Scalar("SELECT Password FROM Users WHERE UserName = 'sara'"));
+        }
+
+        [Fact]
+        public void LogWindowListsTheLogin()
+        {
+            InWindow("logToolStripMenuItem", "Form_Log",
+                Ui.On("Form_Log", form => Assert.Equal("admin",
+                    Ui.Find<DataGridView>(form, "dataGridView1").Rows[0].Cells[1].Value)));
+        }
+
+        [Fact]
+        public void SavedProjectShowsItsCourseNameAfterRefresh()
+        {
+            Db.Scalar("INSERT INTO Course (CourseName) VALUES ('پایگاه داده')");
+            InWindow("پروژهToolStripMenuItem1", "Form_project",
+                Ui.On("Form_project", AddAndSave(null, "کتابخانه", "", "", "500", "1")),
+                Ui.Message(),
+                Ui.On("Form_project", form => Ui.Click(form, "toolStripButton_Refresh")),
+                Ui.Message(),
+                Ui.On("Form_project", form => Assert.Equal("پایگاه داده",
+                    Ui.Find<DataGridView>(form, "dataGridView1").Rows[0].Cells[6].Value)));
+            Assert.Equal(new[] { Properties.Settings.Default.Saveed_Success, Properties.Settings.Default.Refresh_Success },
+                Ui.Messages);
+        }
+
+        [Theory]
+        [InlineData("کاربرانToolStripMenuItem1", "Form_R_person", "7", "علی", "رضایی", "دانشگاه تهران")]
+        [InlineData("دروسToolStripMenuItem1", "Form_R_course", "1", "پایگاه داده")]
+        [InlineData("پروژهToolStripMenuItem2", "Form_R_Project", "1", "کتابخانه", "", "", "500", "پایگاه داده", "C#", "کارشناسی")]
+        public void ReportListsTheDatabaseRows(string menuItem, string formName, params string[] cells)
+        {
+            Db.Scalar("INSERT INTO University (UniversityName) VALUES ('دانشگاه تهران');"
+                + " INSERT INTO Person VALUES (7, 'علی', 'رضایی', 1);"
+                + " INSERT INTO Course (CourseName) VALUES ('پایگاه داده'); INSERT INTO Language (LanguageName) VALUES ('C#');"
+                + " INSERT INTO Level (LevelName) VALUES ('کارشناسی');"
+                + " INSERT INTO Project VALUES (DEFAULT, 'کتابخانه', '', '', 500, 1, 1, 1)");
+            InWindow(menuItem, formName,
+                Ui.On(formName, form => Assert.Equal(cells, Ui.Find<DataGridView>(form, "dataGridView1").Rows
+                    .Cast<DataGridViewRow>().Single().Cells.Cast<DataGridViewCell>().Select(cell => cell.Value.ToString()))));
+        }
+    }
+}
