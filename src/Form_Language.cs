@@ -33,6 +33,8 @@ namespace projeh
             try
             {
                 this.Validate();
+                // Mono's Validate leaves the grid's cell edit open: end it into the row.
+                this.dataGridView1.EndEdit();
                 this.languageBindingSource.EndEdit();
                 if (this.tableAdapterManager.UpdateAll(this.dataSet_projeh) > 0)
                 {

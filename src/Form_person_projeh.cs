@@ -58,6 +58,8 @@ namespace projeh
                 // being edited. Without both, the last change stays out of the DataSet and
                 // UpdateAll never sends it.
                 this.Validate();
+                // Mono's Validate leaves the grid's cell edit open: end it into the row.
+                this.dataGridView1.EndEdit();
                 this.projectOfPersonBindingSource.EndEdit();
                 // Only the ProjectOfPerson adapter is set on the manager, so only that table is
                 // written. The message appears only when at least one row changed. Saving with no

@@ -30,7 +30,7 @@ namespace projeh.Tests
 
         /// <summary>
         /// Adds a row through the navigator, types the values into its cells (null leaves a cell,
-        /// such as a serial key, alone) and presses save.
+        /// such as a serial key, alone), the last still being edited, and presses save.
         /// </summary>
         static Action<Form> AddAndSave(params string[] values)
         {
@@ -43,7 +43,9 @@ namespace projeh.Tests
                 {
                     if (values[i] != null)
                     {
-                        row.Cells[i].Value = values[i];
+                        grid.CurrentCell = row.Cells[i];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = values[i];
                     }
                 }
                 Ui.Click(form, form.Controls.OfType<BindingNavigator>().Single().Name + "SaveItem");
