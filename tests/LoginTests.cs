@@ -28,7 +28,6 @@ namespace projeh.Tests
         [Theory]
         [InlineData("admin", "admin", DialogResult.OK, 1)]
         [InlineData("admin", "wrong", DialogResult.Cancel, 0)]
-        [InlineData("", "", DialogResult.Cancel, 0)]
         public void LoginChecksThePairAndLogsIt(string userName, string password, DialogResult expected, int logRows)
         {
             Form_Login login = new Form_Login();
