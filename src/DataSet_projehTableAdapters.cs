@@ -93,16 +93,20 @@ namespace projeh.DataSet_projehTableAdapters
             NpgsqlCommand command = new NpgsqlCommand(sql, connection);
             foreach (DataColumn column in current)
             {
-                command.Parameters.Add(new NpgsqlParameter(column.ColumnName, column.DataType == typeof(int)
-                    ? NpgsqlTypes.NpgsqlDbType.Integer : NpgsqlTypes.NpgsqlDbType.Text) { SourceColumn = column.ColumnName });
+                command.Parameters.Add(Parameter("", column, DataRowVersion.Current));
             }
             foreach (DataColumn column in originalKeys ?? new DataColumn[0])
             {
-                command.Parameters.Add(new NpgsqlParameter("k_" + column.ColumnName, column.DataType == typeof(int)
-                    ? NpgsqlTypes.NpgsqlDbType.Integer : NpgsqlTypes.NpgsqlDbType.Text)
-                { SourceColumn = column.ColumnName, SourceVersion = DataRowVersion.Original });
+                command.Parameters.Add(Parameter("k_", column, DataRowVersion.Original));
             }
             return command;
+        }
+
+        private static NpgsqlParameter Parameter(string prefix, DataColumn column, DataRowVersion version)
+        {
+            return new NpgsqlParameter(prefix + column.ColumnName, column.DataType == typeof(int)
+                ? NpgsqlTypes.NpgsqlDbType.Integer : NpgsqlTypes.NpgsqlDbType.Text)
+            { SourceColumn = column.ColumnName, SourceVersion = version };
         }
 
         private static NpgsqlConnection Connect()
