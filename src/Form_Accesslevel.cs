@@ -87,8 +87,7 @@ namespace projeh
             // accessLevelBindingNavigator
             // 
             this.accessLevelBindingNavigator.BindingSource = this.accessLevelBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.accessLevelBindingNavigator.AddNewItem.Click += (sender, e) => this.accessLevelBindingSource.MoveLast();
+            Program.MendGrid(this.accessLevelBindingNavigator, this.dataGridView1);
             this.accessLevelBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.accessLevelBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -87,8 +87,7 @@ namespace projeh
             // courseBindingNavigator
             // 
             this.courseBindingNavigator.BindingSource = this.courseBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.courseBindingNavigator.AddNewItem.Click += (sender, e) => this.courseBindingSource.MoveLast();
+            Program.MendGrid(this.courseBindingNavigator, this.dataGridView1);
             this.courseBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.courseBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -87,8 +87,7 @@ namespace projeh
             // formsBindingNavigator
             // 
             this.formsBindingNavigator.BindingSource = this.formsBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.formsBindingNavigator.AddNewItem.Click += (sender, e) => this.formsBindingSource.MoveLast();
+            Program.MendGrid(this.formsBindingNavigator, this.dataGridView1);
             this.formsBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.formsBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -87,8 +87,7 @@ namespace projeh
             // languageBindingNavigator
             // 
             this.languageBindingNavigator.BindingSource = this.languageBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.languageBindingNavigator.AddNewItem.Click += (sender, e) => this.languageBindingSource.MoveLast();
+            Program.MendGrid(this.languageBindingNavigator, this.dataGridView1);
             this.languageBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.languageBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -87,8 +87,7 @@ namespace projeh
             // levelBindingNavigator
             // 
             this.levelBindingNavigator.BindingSource = this.levelBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.levelBindingNavigator.AddNewItem.Click += (sender, e) => this.levelBindingSource.MoveLast();
+            Program.MendGrid(this.levelBindingNavigator, this.dataGridView1);
             this.levelBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.levelBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

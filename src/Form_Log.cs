@@ -87,8 +87,7 @@ namespace projeh
             // logBindingNavigator
             // 
             this.logBindingNavigator.BindingSource = this.logBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.logBindingNavigator.AddNewItem.Click += (sender, e) => this.logBindingSource.MoveLast();
+            Program.MendGrid(this.logBindingNavigator, this.dataGridView1);
             this.logBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.logBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -62,37 +62,43 @@ namespace projeh
 
         /// <summary>
         /// Each menu handler creates a new form and shows it modally, so the main window stays
-        /// blocked until that form closes.
+        /// blocked until that form closes. The closed form is then disposed: on Mono, a message box
+        /// that it owned is finalized later and would lay out the undisposed form, which fails.
         /// </summary>
         private void جدولکاربرانToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Jadval_karbaran
             Form_users frm_J_K = new Form_users();
             frm_J_K.ShowDialog();
+            frm_J_K.Dispose();
         }
 
         private void سطوحدسترسیToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Accesslevel frm_sd = new Form_Accesslevel();
             frm_sd.ShowDialog();
+            frm_sd.Dispose();
         }
 
         private void logToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Log frm_log = new Form_Log();
             frm_log.ShowDialog();
+            frm_log.Dispose();
         }
 
         private void تنظیماتToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Setting frm_setting = new Form_Setting();
             frm_setting.ShowDialog();
+            frm_setting.Dispose();
         }
 
         private void پروژهToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_university frm_uni = new Form_university();
             frm_uni.ShowDialog();
+            frm_uni.Dispose();
         }
 
         /// <summary>
@@ -102,48 +108,56 @@ namespace projeh
         {
             Form_person_projeh frm_UP = new Form_person_projeh();
             frm_UP.ShowDialog();
+            frm_UP.Dispose();
         }
 
         private void پیغامهاToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Message frm_message = new Form_Message();
             frm_message.ShowDialog();
+            frm_message.Dispose();
         }
 
         private void دانشگاهToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Person frm_person = new Form_Person();
             frm_person.ShowDialog();
+            frm_person.Dispose();
         }
 
         private void پروژهدانشجوToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_person_projeh frm_UP = new Form_person_projeh();
             frm_UP.ShowDialog();
+            frm_UP.Dispose();
         }
 
         private void دروسToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Course frm_course = new Form_Course();
             frm_course.ShowDialog();
+            frm_course.Dispose();
         }
 
         private void پروژهToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Form_project frm_project = new Form_project();
             frm_project.ShowDialog();
+            frm_project.Dispose();
         }
 
         private void زبانبToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Language frm_lang = new Form_Language();
             frm_lang.ShowDialog();
+            frm_lang.Dispose();
         }
 
         private void سطوحToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Level frm_level = new Form_Level();
             frm_level.ShowDialog();
+            frm_level.Dispose();
         }
 
         private void Form_Main_KeyDown(object sender, KeyEventArgs e)
@@ -168,6 +182,7 @@ namespace projeh
         {
             Form_R_person frm_R_per = new Form_R_person();
             frm_R_per.ShowDialog();
+            frm_R_per.Dispose();
             
         }
 
@@ -175,12 +190,14 @@ namespace projeh
         {
             Form_R_course frm_R_course = new Form_R_course();
             frm_R_course.ShowDialog();
+            frm_R_course.Dispose();
         }
 
         private void فرمToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Form frm_form = new Form_Form();
             frm_form.ShowDialog();
+            frm_form.Dispose();
         }
 
         private void پروژهToolStripMenuItem2_Click(object sender, EventArgs e)
@@ -188,6 +205,7 @@ namespace projeh
             // This local frm hides the login form field inside this handler.
             Form_R_Project frm = new Form_R_Project();
             frm.ShowDialog();
+            frm.Dispose();
         }
 
 

@@ -87,8 +87,7 @@ namespace projeh
             // messagesBindingNavigator
             // 
             this.messagesBindingNavigator.BindingSource = this.messagesBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.messagesBindingNavigator.AddNewItem.Click += (sender, e) => this.messagesBindingSource.MoveLast();
+            Program.MendGrid(this.messagesBindingNavigator, this.dataGridView1);
             this.messagesBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.messagesBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

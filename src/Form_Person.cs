@@ -87,8 +87,7 @@ namespace projeh
             // personBindingNavigator
             // 
             this.personBindingNavigator.BindingSource = this.personBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.personBindingNavigator.AddNewItem.Click += (sender, e) => this.personBindingSource.MoveLast();
+            Program.MendGrid(this.personBindingNavigator, this.dataGridView1);
             this.personBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.personBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

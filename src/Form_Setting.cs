@@ -87,8 +87,7 @@ namespace projeh
             // settingsBindingNavigator
             // 
             this.settingsBindingNavigator.BindingSource = this.settingsBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.settingsBindingNavigator.AddNewItem.Click += (sender, e) => this.settingsBindingSource.MoveLast();
+            Program.MendGrid(this.settingsBindingNavigator, this.dataGridView1);
             this.settingsBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.settingsBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

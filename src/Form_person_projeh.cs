@@ -325,6 +325,7 @@ namespace projeh
             this.projectOfPersonBindingNavigator.Size = new Size(273, 25);
             this.projectOfPersonBindingNavigator.TabIndex = 0;
             this.projectOfPersonBindingNavigator.Text = "bindingNavigator1";
+            Program.MendGrid(this.projectOfPersonBindingNavigator, this.dataGridView1);
             // 
             // bindingNavigatorAddNewItem
             // 
@@ -334,9 +335,6 @@ namespace projeh
             this.bindingNavigatorAddNewItem.RightToLeftAutoMirrorImage = true;
             this.bindingNavigatorAddNewItem.Size = new Size(23, 22);
             this.bindingNavigatorAddNewItem.Text = "Add new";
-            // Mono's BindingSource.AddNew leaves the position where it was. The move to the new row
-            // lets the boxes and the grid edit it.
-            this.bindingNavigatorAddNewItem.Click += (sender, e) => this.projectOfPersonBindingSource.MoveLast();
             // 
             // projectOfPersonBindingSource
             // 

@@ -87,8 +87,7 @@ namespace projeh
             // projectBindingNavigator
             // 
             this.projectBindingNavigator.BindingSource = this.projectBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.projectBindingNavigator.AddNewItem.Click += (sender, e) => this.projectBindingSource.MoveLast();
+            Program.MendGrid(this.projectBindingNavigator, this.dataGridView1);
             this.projectBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.projectBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

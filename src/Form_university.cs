@@ -87,8 +87,7 @@ namespace projeh
             // universityBindingNavigator
             // 
             this.universityBindingNavigator.BindingSource = this.universityBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.universityBindingNavigator.AddNewItem.Click += (sender, e) => this.universityBindingSource.MoveLast();
+            Program.MendGrid(this.universityBindingNavigator, this.dataGridView1);
             this.universityBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.universityBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

@@ -87,8 +87,7 @@ namespace projeh
             // usersBindingNavigator
             // 
             this.usersBindingNavigator.BindingSource = this.usersBindingSource;
-            // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
-            this.usersBindingNavigator.AddNewItem.Click += (sender, e) => this.usersBindingSource.MoveLast();
+            Program.MendGrid(this.usersBindingNavigator, this.dataGridView1);
             this.usersBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.usersBindingNavigatorSaveItem,
             this.toolStripButton_Refresh});

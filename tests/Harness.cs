@@ -132,6 +132,8 @@ namespace projeh.Tests
             {
                 timer.Dispose();
                 invoker.Dispose();
+                // Program.Main adds its error handler at each start; the next start adds its own.
+                typeof(Application).GetField("ThreadException", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             }
             if (failure != null)
             {
@@ -202,12 +204,29 @@ namespace projeh.Tests
         }
 
         /// <summary>
-        /// Starts the program as Program.Main does and logs in as db/schema.sql's user; the steps
+        /// Starts the program through Program.Main and logs in as db/schema.sql's user; the steps
         /// then play in the main window, which the last of them must close.
         /// </summary>
         public static void RunProgram(params Func<bool>[] steps)
         {
-            Play(() => Application.Run(new Form_Main()), new[] { Login("admin", "admin") }.Concat(steps).ToArray());
+            Play(() => typeof(Form_Main).Assembly.EntryPoint.Invoke(null, null),
+                new[] { Login("admin", "admin") }.Concat(steps).ToArray());
+        }
+
+        /// <summary>
+        /// Clicks the tool strip item with the mouse: the mouse's messages go through the window's own
+        /// message handling, as a user's click does, which hands an error to Application.ThreadException.
+        /// </summary>
+        public static void MouseClick(ToolStripItem item)
+        {
+            MethodInfo wndProc = typeof(NativeWindow).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Static);
+            IntPtr point = (IntPtr)((item.Bounds.Top + item.Height / 2) << 16 | (item.Bounds.Left + item.Width / 2));
+            // WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP
+            foreach (int message in new[] { 0x200, 0x201, 0x202 })
+            {
+                wndProc.Invoke(null, new object[] { item.Owner.Handle,
+                    Enum.ToObject(wndProc.GetParameters()[1].ParameterType, message), (IntPtr)(message == 0x201 ? 1 : 0), point });
+            }
         }
 
         public static T Find<T>(Control root, string name) where T : Control

@@ -29,26 +29,47 @@ namespace projeh.Tests
         }
 
         /// <summary>
-        /// Adds a row through the navigator, types the values into its cells (null leaves a cell,
-        /// such as a serial key, alone), the last still being edited, and presses save.
+        /// Types the values into the row's cells (null leaves a cell, such as a serial key, alone), the
+        /// last still being edited.
+        /// </summary>
+        static void Type(DataGridView grid, DataGridViewRow row, params string[] values)
+        {
+            for (int i = 0; i < values.Length; i++)
+            {
+                if (values[i] != null)
+                {
+                    grid.CurrentCell = row.Cells[i];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = values[i];
+                }
+            }
+        }
+
+        /// <summary>
+        /// Adds a row through the navigator and types the values into its cells.
+        /// </summary>
+        static DataGridView AddAndType(Form form, params string[] values)
+        {
+            DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+            form.Controls.OfType<BindingNavigator>().Single().AddNewItem.PerformClick();
+            Type(grid, grid.Rows[((BindingSource)grid.DataSource).Position], values);
+            return grid;
+        }
+
+        static void Save(Form form)
+        {
+            Ui.Click(form, form.Controls.OfType<BindingNavigator>().Single().Name + "SaveItem");
+        }
+
+        /// <summary>
+        /// Adds a row, types the values into its cells and presses save.
         /// </summary>
         static Action<Form> AddAndSave(params string[] values)
         {
             return form =>
             {
-                DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
-                form.Controls.OfType<BindingNavigator>().Single().AddNewItem.PerformClick();
-                DataGridViewRow row = grid.Rows[((BindingSource)grid.DataSource).Position];
-                for (int i = 0; i < values.Length; i++)
-                {
-                    if (values[i] != null)
-                    {
-                        grid.CurrentCell = row.Cells[i];
-                        grid.BeginEdit(true);
-                        grid.EditingControl.Text = values[i];
-                    }
-                }
-                Ui.Click(form, form.Controls.OfType<BindingNavigator>().Single().Name + "SaveItem");
+                AddAndType(form, values);
+                Save(form);
             };
         }
 
@@ -74,7 +95,9 @@ namespace projeh.Tests
                         .Select(column => column.DataPropertyName).ToArray();
                     AddAndSave(values)(form);
                 }),
-                Ui.Message());
+                Ui.Message(),
+                // The grid shows the table's rows, with no blank row after the saved one.
+                Ui.On(formName, form => Assert.Equal(before + 1, Ui.Find<DataGridView>(form, "dataGridView1").RowCount)));
             Assert.Equal(new[] { Properties.Settings.Default.Saveed_Success }, Ui.Messages);
             string[] given = Enumerable.Range(0, values.Length).Where(i => values[i] != null)
                 .Select(i => columns[i] + "::text = @p" + i).ToArray();
@@ -94,6 +117,65 @@ namespace projeh.Tests
                 Ui.Message(),
                 Ui.On("Form_users", form => Assert.Contains("users_pkey", Ui.Messages.Single())));
             Assert.Equal("first", Db.Scalar("SELECT Password FROM Users WHERE UserName = 'sara'"));
+        }
+
+        [Fact]
+        public void AddClickedWhileAValueIsTypedKeepsItInItsRowAndTheGridShowsOnlyTheRows()
+        {
+            InWindow("سطوحدسترسیToolStripMenuItem", "Form_Accesslevel",
+                Ui.On("Form_Accesslevel", form =>
+                {
+                    DataGridView grid = AddAndType(form, "ali", "1");
+                    BindingNavigator navigator = form.Controls.OfType<BindingNavigator>().Single();
+                    Ui.MouseClick(navigator.AddNewItem);
+                    Assert.Equal(new object[] { "ali", 1 }, grid.Rows[0].Cells.Cast<DataGridViewCell>().Select(cell => cell.Value));
+                    Assert.Equal(2, grid.RowCount);
+                    navigator.DeleteItem.PerformClick();
+                    Save(form);
+                }),
+                Ui.Message());
+            Assert.Equal(new[] { Properties.Settings.Default.Saveed_Success }, Ui.Messages);
+            Assert.Equal(1, Db.Count("AccessLevel", "UserName = 'ali' AND FormID = 1"));
+        }
+
+        [Fact]
+        public void RowThatTheTableRefusesShowsTheErrorAndTheWindowStaysToFinishIt()
+        {
+            InWindow("دانشگاهToolStripMenuItem", "Form_Person",
+                Ui.On("Form_Person", form =>
+                {
+                    AddAndType(form, null, "علی");
+                    Ui.MouseClick(form.Controls.OfType<BindingNavigator>().Single().AddNewItem);
+                }),
+                Ui.Message(),
+                Ui.On("Form_Person", form =>
+                {
+                    Assert.Contains("PersonID", Ui.Messages.Single());
+                    DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+                    Type(grid, grid.Rows[0], "7");
+                    Save(form);
+                }),
+                Ui.Message());
+            Assert.Equal(Properties.Settings.Default.Saveed_Success, Ui.Messages.Last());
+            Assert.Equal(1, Db.Count("Person", "PersonID = 7 AND FirstName = 'علی'"));
+        }
+
+        [Fact]
+        public void WindowThatShowedAMessageIsDisposedWhenItCloses()
+        {
+            Form course = null;
+            Db.Scalar("INSERT INTO Course (CourseName) VALUES ('پایگاه داده')");
+            Ui.RunProgram(
+                Ui.On("Form_Main", main => Ui.Click(main, "دروسToolStripMenuItem")),
+                Ui.On("Form_Course", form =>
+                {
+                    course = form;
+                    Ui.Click(form, "toolStripButton_Refresh");
+                }),
+                Ui.Message(),
+                Ui.On("Form_Course", form => form.Close()),
+                () => course.IsDisposed,
+                Ui.On("Form_Main", main => main.Close()));
         }
 
         [Fact]
