@@ -58,7 +58,9 @@ namespace projeh
                 // being edited. Without both, the last change stays out of the DataSet and
                 // UpdateAll never sends it.
                 this.Validate();
-                // Mono's Validate leaves the grid's cell edit open: end it into the row.
+                // Mono's Validate leaves the focused box's text and the grid's cell edit out of the
+                // row: write them into it.
+                Program.WriteFocusedBox(this);
                 this.dataGridView1.EndEdit();
                 this.projectOfPersonBindingSource.EndEdit();
                 // Only the ProjectOfPerson adapter is set on the manager, so only that table is

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace projeh
@@ -27,9 +28,17 @@ namespace projeh
         internal static void MendGrid(BindingNavigator navigator, DataGridView grid)
         {
             BindingSource source = navigator.BindingSource;
-            // .NET's navigator validates before it adds, which ends the grid's cell edit into the row;
-            // Mono's does not, so the mouse's press on the button ends it.
-            navigator.AddNewItem.MouseDown += (sender, e) => grid.EndEdit();
+            // .NET's navigator validates before it adds, which writes the focused box's text and ends
+            // the grid's cell edit into the row; Mono's does not, so a handler of its own does that
+            // first: setting AddNewItem again puts the navigator's handler after it.
+            ToolStripItem addNew = navigator.AddNewItem;
+            navigator.AddNewItem = null;
+            addNew.Click += (sender, e) =>
+            {
+                WriteFocusedBox(navigator.FindForm());
+                grid.EndEdit();
+            };
+            navigator.AddNewItem = addNew;
             // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
             navigator.AddNewItem.Click += (sender, e) => source.MoveLast();
             // Mono's DataView reports a new row as added again when its edit ends, and the grid shows
@@ -41,6 +50,32 @@ namespace projeh
                     source.ResetBindings(false);
                 }
             };
+        }
+
+        /// <summary>
+        /// Writes the text typed into the focused box into its row, as .NET's Validate does; Mono's
+        /// does nothing. As there, a box that shows its row's value writes nothing, and a text that
+        /// the column refuses stays out of the row.
+        /// </summary>
+        internal static void WriteFocusedBox(Form form)
+        {
+            if (form.ActiveControl != null)
+            {
+                foreach (Binding binding in form.ActiveControl.DataBindings)
+                {
+                    DataRowView row = binding.BindingManagerBase.Current as DataRowView;
+                    if (row != null && binding.Control.Text != row[binding.BindingMemberInfo.BindingField].ToString())
+                    {
+                        try
+                        {
+                            binding.WriteValue();
+                        }
+                        catch (ArgumentException)
+                        {
+                        }
+                    }
+                }
+            }
         }
     }
 }

@@ -219,14 +219,34 @@ namespace projeh.Tests
         /// </summary>
         public static void MouseClick(ToolStripItem item)
         {
-            MethodInfo wndProc = typeof(NativeWindow).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Static);
             IntPtr point = (IntPtr)((item.Bounds.Top + item.Height / 2) << 16 | (item.Bounds.Left + item.Width / 2));
             // WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP
             foreach (int message in new[] { 0x200, 0x201, 0x202 })
             {
-                wndProc.Invoke(null, new object[] { item.Owner.Handle,
-                    Enum.ToObject(wndProc.GetParameters()[1].ParameterType, message), (IntPtr)(message == 0x201 ? 1 : 0), point });
+                Send(item.Owner, message, (IntPtr)(message == 0x201 ? 1 : 0), point);
             }
+        }
+
+        /// <summary>
+        /// Presses the key in the focused control, as the keyboard does: the form sees it first.
+        /// </summary>
+        public static void Key(Form form, Keys key)
+        {
+            // WM_KEYDOWN, WM_KEYUP
+            foreach (int message in new[] { 0x100, 0x101 })
+            {
+                Send(form.ActiveControl, message, (IntPtr)key, IntPtr.Zero);
+            }
+        }
+
+        /// <summary>
+        /// Hands the window message to the control's own message handling, as the message loop does.
+        /// </summary>
+        static void Send(Control control, int message, IntPtr wParam, IntPtr lParam)
+        {
+            MethodInfo wndProc = typeof(NativeWindow).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Static);
+            wndProc.Invoke(null, new object[] { control.Handle,
+                Enum.ToObject(wndProc.GetParameters()[1].ParameterType, message), wParam, lParam });
         }
 
         public static T Find<T>(Control root, string name) where T : Control

@@ -76,6 +76,47 @@ namespace projeh.Tests
                 }));
         }
 
+        /// <summary>
+        /// Gives the box the focus and types the text into it.
+        /// </summary>
+        static void TypeInto(Form form, string box, string text)
+        {
+            Ui.Find<TextBox>(form, box).Focus();
+            form.ActiveControl.Text = text;
+        }
+
+        [Fact]
+        public void NumberTypedIntoTheFocusedBoxIsWrittenBeforeF2OrInsertAndAnUntouchedBoxWritesNothing()
+        {
+            Action noMessage = () => Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm");
+            Open(
+                InPersonProject((form, links) => Ui.Key(form, Keys.F2)),
+                InPersonProject((form, links) =>
+                {
+                    noMessage();
+                    TypeInto(form, "textBox_Id_pr", "2");
+                    Ui.Key(form, Keys.F2);
+                }),
+                InPersonProject((form, links) => Assert.Equal(1, Db.Count("ProjectOfPerson", "PersonID = 7 AND ProjectID = 2"))),
+                Ui.Message(),
+                InPersonProject((form, links) =>
+                {
+                    Ui.Key(form, Keys.Insert);
+                    TypeInto(form, "textBox_Id_pr", "1");
+                    Ui.Key(form, Keys.Enter);
+                    TypeInto(form, "textBox_Id_st", "9");
+                    Ui.Key(form, Keys.Insert);
+                }),
+                InPersonProject((form, links) =>
+                {
+                    noMessage();
+                    Assert.Equal(new object[] { 9, 1 }, ((System.Data.DataRowView)links[2]).Row.ItemArray.Take(2));
+                    Assert.Equal(4, links.Count);
+                    // Mono closes no window while a bound box is empty: the empty new row goes.
+                    Ui.Click(form, "bindingNavigatorDeleteItem");
+                }));
+        }
+
         [Fact]
         public void SearchMovesToTheStudentsLinkOrSaysThereIsNone()
         {
