@@ -63,7 +63,7 @@ namespace projeh
             {
                 foreach (Binding binding in form.ActiveControl.DataBindings)
                 {
-                    DataRowView row = binding.BindingManagerBase.Current as DataRowView;
+                    DataRowView row = binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current as DataRowView : null;
                     if (row != null && binding.Control.Text != row[binding.BindingMemberInfo.BindingField].ToString())
                     {
                         try

@@ -86,32 +86,46 @@ namespace projeh.Tests
         }
 
         [Fact]
-        public void NumberTypedIntoTheFocusedBoxIsWrittenBeforeF2OrInsertAndAnUntouchedBoxWritesNothing()
+        public void FromNoLinksANumberTypedIntoTheFocusedBoxIsWrittenBeforeF2OrInsertAndAnUntouchedBoxWritesNothing()
         {
+            Db.Scalar("DELETE FROM ProjectOfPerson");
             Action noMessage = () => Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.GetType().Name == "MessageBoxForm");
             Open(
-                InPersonProject((form, links) => Ui.Key(form, Keys.F2)),
+                InPersonProject((form, links) =>
+                {
+                    Ui.Find<TextBox>(form, "textBox_Id_pr").Focus();
+                    Ui.Key(form, Keys.Insert);
+                }),
                 InPersonProject((form, links) =>
                 {
                     noMessage();
+                    Assert.Single(links);
                     TypeInto(form, "textBox_Id_pr", "2");
+                    Ui.Key(form, Keys.Enter);
+                    TypeInto(form, "textBox_Id_st", "7");
                     Ui.Key(form, Keys.F2);
                 }),
-                InPersonProject((form, links) => Assert.Equal(1, Db.Count("ProjectOfPerson", "PersonID = 7 AND ProjectID = 2"))),
                 Ui.Message(),
                 InPersonProject((form, links) =>
                 {
+                    Assert.Equal(new[] { Properties.Settings.Default.Saveed_Success }, Ui.Messages);
+                    Assert.Equal(1, Db.Count("ProjectOfPerson", "PersonID = 7 AND ProjectID = 2"));
+                    Ui.Key(form, Keys.F2);
+                }),
+                InPersonProject((form, links) =>
+                {
+                    noMessage();
                     Ui.Key(form, Keys.Insert);
-                    TypeInto(form, "textBox_Id_pr", "1");
-                    Ui.Key(form, Keys.Enter);
                     TypeInto(form, "textBox_Id_st", "9");
+                    Ui.Key(form, Keys.Enter);
+                    TypeInto(form, "textBox_Id_pr", "1");
                     Ui.Key(form, Keys.Insert);
                 }),
                 InPersonProject((form, links) =>
                 {
                     noMessage();
-                    Assert.Equal(new object[] { 9, 1 }, ((System.Data.DataRowView)links[2]).Row.ItemArray.Take(2));
-                    Assert.Equal(4, links.Count);
+                    Assert.Equal(new object[] { 9, 1 }, ((System.Data.DataRowView)links[1]).Row.ItemArray.Take(2));
+                    Assert.Equal(3, links.Count);
                     // Mono closes no window while a bound box is empty: the empty new row goes.
                     Ui.Click(form, "bindingNavigatorDeleteItem");
                 }));
