@@ -214,6 +214,19 @@ namespace projeh.Tests
         }
 
         /// <summary>
+        /// Logs in, opens the window from its menu item, plays the steps in it, then closes it and
+        /// the main window.
+        /// </summary>
+        public static void InWindow(string menuItem, string formName, params Func<bool>[] steps)
+        {
+            RunProgram(new[] { On("Form_Main", main => Click(main, menuItem)) }.Concat(steps).Concat(new[]
+            {
+                On(formName, form => form.Close()),
+                On("Form_Main", main => main.Close()),
+            }).ToArray());
+        }
+
+        /// <summary>
         /// Clicks the tool strip item with the mouse: the mouse's messages go through the window's own
         /// message handling, as a user's click does, which hands an error to Application.ThreadException.
         /// </summary>

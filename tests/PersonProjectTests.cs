@@ -27,12 +27,7 @@ namespace projeh.Tests
 
         static void Open(params Func<bool>[] steps)
         {
-            Ui.RunProgram(new[] { Ui.On("Form_Main", main => Ui.Click(main, "پروژهدانشجوToolStripMenuItem")) }
-                .Concat(steps).Concat(new[]
-                {
-                    Ui.On("Form_person_projeh", form => form.Close()),
-                    Ui.On("Form_Main", main => main.Close()),
-                }).ToArray());
+            Ui.InWindow("پروژهدانشجوToolStripMenuItem", "Form_person_projeh", steps);
         }
 
         [Fact]

@@ -16,19 +16,6 @@ namespace projeh.Tests
         }
 
         /// <summary>
-        /// Logs in, opens the window from its menu item, plays the steps in it, then closes it and
-        /// the main window.
-        /// </summary>
-        static void InWindow(string menuItem, string formName, params Func<bool>[] steps)
-        {
-            Ui.RunProgram(new[] { Ui.On("Form_Main", main => Ui.Click(main, menuItem)) }.Concat(steps).Concat(new[]
-            {
-                Ui.On(formName, form => form.Close()),
-                Ui.On("Form_Main", main => main.Close()),
-            }).ToArray());
-        }
-
-        /// <summary>
         /// Types the values into the row's cells (null leaves a cell, such as a serial key, alone), the
         /// last still being edited.
         /// </summary>
@@ -88,7 +75,7 @@ namespace projeh.Tests
         {
             string[] columns = null;
             long before = Db.Count(table);
-            InWindow(menuItem, formName,
+            Ui.InWindow(menuItem, formName,
                 Ui.On(formName, form =>
                 {
                     columns = Ui.Find<DataGridView>(form, "dataGridView1").Columns.Cast<DataGridViewColumn>()
@@ -108,7 +95,7 @@ namespace projeh.Tests
         [Fact]
         public void UserSavedUnderANameTakenMeanwhileShowsTheDatabaseErrorAndTheWindowStays()
         {
-            InWindow("جدولکاربرانToolStripMenuItem", "Form_users",
+            Ui.InWindow("جدولکاربرانToolStripMenuItem", "Form_users",
                 Ui.On("Form_users", form =>
                 {
                     Db.Scalar("INSERT INTO Users VALUES ('sara', 'first', 1)");
@@ -122,7 +109,7 @@ namespace projeh.Tests
         [Fact]
         public void AddClickedWhileAValueIsTypedKeepsItInItsRowAndTheGridShowsOnlyTheRows()
         {
-            InWindow("سطوحدسترسیToolStripMenuItem", "Form_Accesslevel",
+            Ui.InWindow("سطوحدسترسیToolStripMenuItem", "Form_Accesslevel",
                 Ui.On("Form_Accesslevel", form =>
                 {
                     DataGridView grid = AddAndType(form, "ali", "1");
@@ -141,7 +128,7 @@ namespace projeh.Tests
         [Fact]
         public void RowThatTheTableRefusesShowsTheErrorAndTheWindowStaysToFinishIt()
         {
-            InWindow("دانشگاهToolStripMenuItem", "Form_Person",
+            Ui.InWindow("دانشگاهToolStripMenuItem", "Form_Person",
                 Ui.On("Form_Person", form =>
                 {
                     AddAndType(form, null, "علی");
@@ -181,7 +168,7 @@ namespace projeh.Tests
         [Fact]
         public void LogWindowListsTheLogin()
         {
-            InWindow("logToolStripMenuItem", "Form_Log",
+            Ui.InWindow("logToolStripMenuItem", "Form_Log",
                 Ui.On("Form_Log", form => Assert.Equal("admin",
                     Ui.Find<DataGridView>(form, "dataGridView1").Rows[0].Cells[1].Value)));
         }
@@ -190,7 +177,7 @@ namespace projeh.Tests
         public void SavedProjectShowsItsCourseNameAfterRefresh()
         {
             Db.Scalar("INSERT INTO Course (CourseName) VALUES ('پایگاه داده')");
-            InWindow("پروژهToolStripMenuItem1", "Form_project",
+            Ui.InWindow("پروژهToolStripMenuItem1", "Form_project",
                 Ui.On("Form_project", AddAndSave(null, "کتابخانه", "", "", "500", "1")),
                 Ui.Message(),
                 Ui.On("Form_project", form => Ui.Click(form, "toolStripButton_Refresh")),
@@ -212,7 +199,7 @@ namespace projeh.Tests
                 + " INSERT INTO Course (CourseName) VALUES ('پایگاه داده'); INSERT INTO Language (LanguageName) VALUES ('C#');"
                 + " INSERT INTO Level (LevelName) VALUES ('کارشناسی');"
                 + " INSERT INTO Project VALUES (DEFAULT, 'کتابخانه', '', '', 500, 1, 1, 1)");
-            InWindow(menuItem, formName,
+            Ui.InWindow(menuItem, formName,
                 Ui.On(formName, form => Assert.Equal(cells, Ui.Find<DataGridView>(form, "dataGridView1").Rows
                     .Cast<DataGridViewRow>().Single().Cells.Cast<DataGridViewCell>().Select(cell => cell.Value.ToString()))));
         }
