@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Accesslevel_Load(object sender, EventArgs e)
         {
-            this.accessLevelTableAdapter.Fill(this.dataSet_projeh.AccessLevel);
+            try
+            {
+                this.accessLevelTableAdapter.Fill(this.dataSet_projeh.AccessLevel);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void accessLevelBindingNavigatorSaveItem_Click(object sender, EventArgs e)

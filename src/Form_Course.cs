@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Course_Load(object sender, EventArgs e)
         {
-            this.courseTableAdapter.Fill(this.dataSet_projeh.Course);
+            try
+            {
+                this.courseTableAdapter.Fill(this.dataSet_projeh.Course);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void courseBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Form_Load(object sender, EventArgs e)
         {
-            this.formsTableAdapter.Fill(this.dataSet_projeh.Forms);
+            try
+            {
+                this.formsTableAdapter.Fill(this.dataSet_projeh.Forms);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void formsBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Language_Load(object sender, EventArgs e)
         {
-            this.languageTableAdapter.Fill(this.dataSet_projeh.Language);
+            try
+            {
+                this.languageTableAdapter.Fill(this.dataSet_projeh.Language);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void languageBindingNavigatorSaveItem_Click(object sender, EventArgs e)

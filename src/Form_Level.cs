@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Level_Load(object sender, EventArgs e)
         {
-            this.levelTableAdapter.Fill(this.dataSet_projeh.Level);
+            try
+            {
+                this.levelTableAdapter.Fill(this.dataSet_projeh.Level);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void levelBindingNavigatorSaveItem_Click(object sender, EventArgs e)

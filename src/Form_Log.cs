@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Log_Load(object sender, EventArgs e)
         {
-            this.logTableAdapter.Fill(this.dataSet_projeh.Log);
+            try
+            {
+                this.logTableAdapter.Fill(this.dataSet_projeh.Log);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void logBindingNavigatorSaveItem_Click(object sender, EventArgs e)

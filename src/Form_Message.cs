@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Message_Load(object sender, EventArgs e)
         {
-            this.messagesTableAdapter.Fill(this.dataSet_projeh.Messages);
+            try
+            {
+                this.messagesTableAdapter.Fill(this.dataSet_projeh.Messages);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void messagesBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Person_Load(object sender, EventArgs e)
         {
-            this.personTableAdapter.Fill(this.dataSet_projeh.Person);
+            try
+            {
+                this.personTableAdapter.Fill(this.dataSet_projeh.Person);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void personBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -21,7 +21,15 @@ namespace projeh
 
         private void Form_R_Project_Load(object sender, EventArgs e)
         {
-            this.projectTableAdapter.Fill(this.dataSet_projeh.Project);
+            try
+            {
+                this.projectTableAdapter.Fill(this.dataSet_projeh.Project);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void InitializeComponent()

@@ -21,7 +21,15 @@ namespace projeh
 
         private void Form_R_course_Load(object sender, EventArgs e)
         {
-            this.course_TableAdapter.Fill(this.dataSet_projeh.Course_);
+            try
+            {
+                this.course_TableAdapter.Fill(this.dataSet_projeh.Course_);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void InitializeComponent()

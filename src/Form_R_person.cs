@@ -21,7 +21,15 @@ namespace projeh
 
         private void Form_R_person_Load(object sender, EventArgs e)
         {
-            this.person_ReportTableAdapter.Fill(this.dataSet_projeh.Person_Report);
+            try
+            {
+                this.person_ReportTableAdapter.Fill(this.dataSet_projeh.Person_Report);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void InitializeComponent()

@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_Setting_Load(object sender, EventArgs e)
         {
-            this.settingsTableAdapter.Fill(this.dataSet_projeh.Settings);
+            try
+            {
+                this.settingsTableAdapter.Fill(this.dataSet_projeh.Settings);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void settingsBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -87,17 +87,17 @@ namespace projeh
         {
             // Focus moves to the student number box only when the fill returned rows. An empty
             // table leaves focus where it is.
-            if (this.projectOfPersonTableAdapter.Fill(this.dataSet_projeh.ProjectOfPerson) > 0)
+            try
             {
-                try
+                if (this.projectOfPersonTableAdapter.Fill(this.dataSet_projeh.ProjectOfPerson) > 0)
                 {
                     this.textBox_Id_st.Focus();
                 }
-                catch (Exception exp)
-                {
-                    MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
-                        MessageBoxIcon.Error);
-                }
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
             }
 
         }
@@ -133,8 +133,10 @@ namespace projeh
                     this.projectOfPersonBindingNavigator.AddNewItem.PerformClick();
                     break;
 
+                // In a text box, Delete erases a character there and removes no record.
                 case Keys.Delete:
-                    this.projectOfPersonBindingNavigator.DeleteItem.PerformClick();
+                    if (!(this.ActiveControl is TextBox))
+                        this.projectOfPersonBindingNavigator.DeleteItem.PerformClick();
                     break;
 
                 case Keys.F2:
@@ -144,11 +146,19 @@ namespace projeh
                 case Keys.F5:
                     // Reloads from the database and drops any unsaved edits. The message appears
                     // only when the reload returned rows.
-                    this.dataSet_projeh.ProjectOfPerson.Clear();
-                    if (this.projectOfPersonTableAdapter.Fill(this.dataSet_projeh.ProjectOfPerson) > 0)
+                    try
                     {
-                        MessageBox.Show(Properties.Settings.Default.Refresh_Success, "", MessageBoxButtons.OK,
-                            MessageBoxIcon.Information);
+                        this.dataSet_projeh.ProjectOfPerson.Clear();
+                        if (this.projectOfPersonTableAdapter.Fill(this.dataSet_projeh.ProjectOfPerson) > 0)
+                        {
+                            MessageBox.Show(Properties.Settings.Default.Refresh_Success, "", MessageBoxButtons.OK,
+                                MessageBoxIcon.Information);
+                        }
+                    }
+                    catch (Exception exp)
+                    {
+                        MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                            MessageBoxIcon.Error);
                     }
                     break;
 

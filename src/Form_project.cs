@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_project_Load(object sender, EventArgs e)
         {
-            this.projectTableAdapter.Fill(this.dataSet_projeh.Project);
+            try
+            {
+                this.projectTableAdapter.Fill(this.dataSet_projeh.Project);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void projectBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_university_Load(object sender, EventArgs e)
         {
-            this.universityTableAdapter.Fill(this.dataSet_projeh.University);
+            try
+            {
+                this.universityTableAdapter.Fill(this.dataSet_projeh.University);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void universityBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -25,7 +25,15 @@ namespace projeh
 
         private void Form_users_Load(object sender, EventArgs e)
         {
-            this.usersTableAdapter.Fill(this.dataSet_projeh.Users);
+            try
+            {
+                this.usersTableAdapter.Fill(this.dataSet_projeh.Users);
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
+                    MessageBoxIcon.Error);
+            }
         }
 
         private void usersBindingNavigatorSaveItem_Click(object sender, EventArgs e)

@@ -114,8 +114,9 @@ namespace projeh.Tests
             {
                 if (failure != null && Application.OpenForms.Count > 0)
                 {
-                    // Each tick closes the newest window, down to the one that start showed.
-                    Application.OpenForms[Application.OpenForms.Count - 1].Close();
+                    // Each tick disposes the newest window, down to the one that start showed: Mono
+                    // refuses to close a window while a bound box is empty.
+                    Application.OpenForms[Application.OpenForms.Count - 1].Dispose();
                 }
                 else if (!posted && next < steps.Length)
                 {

@@ -31,11 +31,16 @@ namespace projeh.Tests
         }
 
         [Fact]
-        public void LinksShowNamesAndAreAddedDeletedAndRefreshed()
+        public void LinksShowNamesAndAreAddedDeletedAndRefreshedAndTheDeleteKeyInABoxDeletesNone()
         {
             Open(
                 InPersonProject((form, links) =>
                 {
+                    TextBox box = Ui.Find<TextBox>(form, "textBox_Id_st");
+                    box.Focus();
+                    box.Select(box.TextLength, 0);
+                    Ui.Key(form, Keys.Delete);
+                    Assert.Equal(2, links.Count);
                     Assert.Equal("Ali", Ui.Find<Label>(form, "label_Firstname").Text);
                     Assert.Equal("Rezaei", Ui.Find<Label>(form, "label_Lastname").Text);
                     Assert.Equal("Library", Ui.Find<Label>(form, "label_Idprojeh").Text);
