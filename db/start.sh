@@ -4,7 +4,9 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 as_postgres() { runuser -u postgres -- "$@"; }
-pg_ctlcluster 15 main status >/dev/null 2>&1 || pg_ctlcluster 15 main start
+# With no server answering, a pid file left behind (a machine restored from a snapshot) is stale,
+# even where its number now names a live process of another program.
+pg_isready -q || { rm -f /var/lib/postgresql/15/main/postmaster.pid; pg_ctlcluster 15 main start; }
 as_postgres psql -qtAc "SELECT 1 FROM pg_roles WHERE rolname = 'projeh'" | grep -q 1 ||
     as_postgres psql -qc "CREATE ROLE projeh LOGIN CREATEDB PASSWORD 'projeh'"
 if ! as_postgres psql -qtAc "SELECT 1 FROM pg_database WHERE datname = 'projeh'" | grep -q 1; then
