@@ -146,20 +146,7 @@ namespace projeh
                 case Keys.F5:
                     // Reloads from the database and drops any unsaved edits. The message appears
                     // only when the reload returned rows.
-                    try
-                    {
-                        this.dataSet_projeh.ProjectOfPerson.Clear();
-                        if (this.projectOfPersonTableAdapter.Fill(this.dataSet_projeh.ProjectOfPerson) > 0)
-                        {
-                            MessageBox.Show(Properties.Settings.Default.Refresh_Success, "", MessageBoxButtons.OK,
-                                MessageBoxIcon.Information);
-                        }
-                    }
-                    catch (Exception exp)
-                    {
-                        MessageBox.Show(exp.Message, Properties.Settings.Default.Program_Title, MessageBoxButtons.OK,
-                            MessageBoxIcon.Error);
-                    }
+                    this.toolStripButton_Refresh.PerformClick();
                     break;
 
                 case Keys.F3:
