@@ -36,7 +36,7 @@ namespace projeh
         private TextBox textBox_Id_pr;
         private ToolStripButton toolStripButton_Refresh;
         private DataGridView dataGridView1;
-        private Label label_Idprojeh;
+        private Label label_Projectname;
         private Label label_Firstname;
         private Label label_Lastname;
         private DataGridViewTextBoxColumn personIDDataGridViewTextBoxColumn;
@@ -271,7 +271,7 @@ namespace projeh
             this.toolStripButton_Refresh = new ToolStripButton();
             this.panel1 = new Panel();
             this.label_Lastname = new Label();
-            this.label_Idprojeh = new Label();
+            this.label_Projectname = new Label();
             this.label_Firstname = new Label();
             this.label1 = new Label();
             this.label2 = new Label();
@@ -445,7 +445,7 @@ namespace projeh
             // 
             this.panel1.BorderStyle = BorderStyle.Fixed3D;
             this.panel1.Controls.Add(this.label_Lastname);
-            this.panel1.Controls.Add(this.label_Idprojeh);
+            this.panel1.Controls.Add(this.label_Projectname);
             this.panel1.Controls.Add(this.label_Firstname);
             this.panel1.Controls.Add(this.label1);
             this.panel1.Controls.Add(this.label2);
@@ -465,14 +465,14 @@ namespace projeh
             this.label_Lastname.Size = new Size(0, 13);
             this.label_Lastname.TabIndex = 10;
             // 
-            // label_Idprojeh
+            // label_Projectname
             // 
-            this.label_Idprojeh.AutoSize = true;
-            this.label_Idprojeh.DataBindings.Add(new Binding("Text", this.projectOfPersonBindingSource, "ProjectName", true));
-            this.label_Idprojeh.Location = new Point(23, 37);
-            this.label_Idprojeh.Name = "label_Idprojeh";
-            this.label_Idprojeh.Size = new Size(0, 13);
-            this.label_Idprojeh.TabIndex = 9;
+            this.label_Projectname.AutoSize = true;
+            this.label_Projectname.DataBindings.Add(new Binding("Text", this.projectOfPersonBindingSource, "ProjectName", true));
+            this.label_Projectname.Location = new Point(23, 37);
+            this.label_Projectname.Name = "label_Projectname";
+            this.label_Projectname.Size = new Size(0, 13);
+            this.label_Projectname.TabIndex = 9;
             // 
             // label_Firstname
             // 

@@ -43,7 +43,7 @@ namespace projeh.Tests
                     Assert.Equal(2, links.Count);
                     Assert.Equal("Ali", Ui.Find<Label>(form, "label_Firstname").Text);
                     Assert.Equal("Rezaei", Ui.Find<Label>(form, "label_Lastname").Text);
-                    Assert.Equal("Library", Ui.Find<Label>(form, "label_Idprojeh").Text);
+                    Assert.Equal("Library", Ui.Find<Label>(form, "label_Projectname").Text);
                     Ui.Click(form, "bindingNavigatorAddNewItem");
                     DataGridViewRow row = Ui.Find<DataGridView>(form, "dataGridView1").CurrentRow;
                     row.Cells[0].Value = 8;
