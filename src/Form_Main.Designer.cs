@@ -38,11 +38,11 @@ namespace projeh
             this.فرمToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.خروجToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.اشخاصToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.دانشگاهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.دانشجوToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.پروژهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.دانشگاهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
-            this.پروؤهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.پروژهدانشجوToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.پروژههاToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.پروژهToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.دروسToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -52,7 +52,7 @@ namespace projeh
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
             this.پروژهدانشجوToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.گزارشاتToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.کاربرانToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.دانشجویانToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.دروسToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.پروژهToolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
@@ -137,45 +137,45 @@ namespace projeh
             // اشخاصToolStripMenuItem
             // 
             this.اشخاصToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.دانشگاهToolStripMenuItem,
+            this.دانشجوToolStripMenuItem,
             this.toolStripSeparator1,
-            this.پروژهToolStripMenuItem,
+            this.دانشگاهToolStripMenuItem,
             this.toolStripSeparator2,
-            this.پروؤهToolStripMenuItem});
+            this.پروژهدانشجوToolStripMenuItem1});
             this.اشخاصToolStripMenuItem.Name = "اشخاصToolStripMenuItem";
             this.اشخاصToolStripMenuItem.Size = new System.Drawing.Size(73, 20);
             this.اشخاصToolStripMenuItem.Text = "دانشجو یان ";
             // 
-            // دانشگاهToolStripMenuItem
+            // دانشجوToolStripMenuItem
             // 
-            this.دانشگاهToolStripMenuItem.Name = "دانشگاهToolStripMenuItem";
-            this.دانشگاهToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.دانشگاهToolStripMenuItem.Text = "دانشجو";
-            this.دانشگاهToolStripMenuItem.Click += new System.EventHandler(this.دانشگاهToolStripMenuItem_Click);
+            this.دانشجوToolStripMenuItem.Name = "دانشجوToolStripMenuItem";
+            this.دانشجوToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.دانشجوToolStripMenuItem.Text = "دانشجو";
+            this.دانشجوToolStripMenuItem.Click += new System.EventHandler(this.دانشجوToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(149, 6);
             // 
-            // پروژهToolStripMenuItem
+            // دانشگاهToolStripMenuItem
             // 
-            this.پروژهToolStripMenuItem.Name = "پروژهToolStripMenuItem";
-            this.پروژهToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.پروژهToolStripMenuItem.Text = "دانشگاه ";
-            this.پروژهToolStripMenuItem.Click += new System.EventHandler(this.پروژهToolStripMenuItem_Click);
+            this.دانشگاهToolStripMenuItem.Name = "دانشگاهToolStripMenuItem";
+            this.دانشگاهToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
+            this.دانشگاهToolStripMenuItem.Text = "دانشگاه ";
+            this.دانشگاهToolStripMenuItem.Click += new System.EventHandler(this.دانشگاهToolStripMenuItem_Click);
             // 
             // toolStripSeparator2
             // 
             this.toolStripSeparator2.Name = "toolStripSeparator2";
             this.toolStripSeparator2.Size = new System.Drawing.Size(149, 6);
             // 
-            // پروؤهToolStripMenuItem
+            // پروژهدانشجوToolStripMenuItem1
             // 
-            this.پروؤهToolStripMenuItem.Name = "پروؤهToolStripMenuItem";
-            this.پروؤهToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
-            this.پروؤهToolStripMenuItem.Text = "پروژه - دانشجو";
-            this.پروؤهToolStripMenuItem.Click += new System.EventHandler(this.پروؤهToolStripMenuItem_Click);
+            this.پروژهدانشجوToolStripMenuItem1.Name = "پروژهدانشجوToolStripMenuItem1";
+            this.پروژهدانشجوToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
+            this.پروژهدانشجوToolStripMenuItem1.Text = "پروژه - دانشجو";
+            this.پروژهدانشجوToolStripMenuItem1.Click += new System.EventHandler(this.پروژهدانشجوToolStripMenuItem1_Click);
             // 
             // پروژههاToolStripMenuItem
             // 
@@ -239,19 +239,19 @@ namespace projeh
             // گزارشاتToolStripMenuItem
             // 
             this.گزارشاتToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.کاربرانToolStripMenuItem1,
+            this.دانشجویانToolStripMenuItem,
             this.دروسToolStripMenuItem1,
             this.پروژهToolStripMenuItem2});
             this.گزارشاتToolStripMenuItem.Name = "گزارشاتToolStripMenuItem";
             this.گزارشاتToolStripMenuItem.Size = new System.Drawing.Size(62, 20);
             this.گزارشاتToolStripMenuItem.Text = "گزارشات ";
             // 
-            // کاربرانToolStripMenuItem1
+            // دانشجویانToolStripMenuItem
             // 
-            this.کاربرانToolStripMenuItem1.Name = "کاربرانToolStripMenuItem1";
-            this.کاربرانToolStripMenuItem1.Size = new System.Drawing.Size(122, 22);
-            this.کاربرانToolStripMenuItem1.Text = "دانشجویان";
-            this.کاربرانToolStripMenuItem1.Click += new System.EventHandler(this.کاربرانToolStripMenuItem1_Click);
+            this.دانشجویانToolStripMenuItem.Name = "دانشجویانToolStripMenuItem";
+            this.دانشجویانToolStripMenuItem.Size = new System.Drawing.Size(122, 22);
+            this.دانشجویانToolStripMenuItem.Text = "دانشجویان";
+            this.دانشجویانToolStripMenuItem.Click += new System.EventHandler(this.دانشجویانToolStripMenuItem_Click);
             // 
             // دروسToolStripMenuItem1
             // 
@@ -304,9 +304,9 @@ namespace projeh
         private System.Windows.Forms.ToolStripMenuItem logToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem پیغامهاToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem تنظیماتToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem دانشجوToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem دانشگاهToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem پروژهToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem پروؤهToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem پروژهدانشجوToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem دروسToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem زبانبToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem سطوحToolStripMenuItem;
@@ -314,7 +314,7 @@ namespace projeh
         private System.Windows.Forms.ToolStripMenuItem پروژهToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem خروجToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem گزارشاتToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem کاربرانToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem دانشجویانToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem دروسToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem فرمToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem پروژهToolStripMenuItem2;

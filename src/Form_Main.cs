@@ -94,7 +94,7 @@ namespace projeh
             frm_setting.Dispose();
         }
 
-        private void پروژهToolStripMenuItem_Click(object sender, EventArgs e)
+        private void دانشگاهToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_university frm_uni = new Form_university();
             frm_uni.ShowDialog();
@@ -104,7 +104,7 @@ namespace projeh
         /// <summary>
         /// This item and the one on the projects menu both open Form_person_projeh.
         /// </summary>
-        private void پروؤهToolStripMenuItem_Click(object sender, EventArgs e)
+        private void پروژهدانشجوToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             Form_person_projeh frm_UP = new Form_person_projeh();
             frm_UP.ShowDialog();
@@ -118,7 +118,7 @@ namespace projeh
             frm_message.Dispose();
         }
 
-        private void دانشگاهToolStripMenuItem_Click(object sender, EventArgs e)
+        private void دانشجوToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_Person frm_person = new Form_Person();
             frm_person.ShowDialog();
@@ -178,7 +178,7 @@ namespace projeh
            Application.Exit(); 
         }
 
-        private void کاربرانToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void دانشجویانToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Form_R_person frm_R_per = new Form_R_person();
             frm_R_per.ShowDialog();

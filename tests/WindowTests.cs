@@ -66,8 +66,8 @@ namespace projeh.Tests
         [InlineData("پیغامهاToolStripMenuItem", "Form_Message", "Messages", null, "1405/09/23", "سلام", "admin")]
         [InlineData("تنظیماتToolStripMenuItem", "Form_Setting", "Settings", null, "Ctrl+N", "Ctrl+E")]
         [InlineData("فرمToolStripMenuItem", "Form_Form", "Forms", null, "Form_Person")]
-        [InlineData("دانشگاهToolStripMenuItem", "Form_Person", "Person", "7", "علی", "رضایی", "1")]
-        [InlineData("پروژهToolStripMenuItem", "Form_university", "University", null, "دانشگاه تهران")]
+        [InlineData("دانشجوToolStripMenuItem", "Form_Person", "Person", "7", "علی", "رضایی", "1")]
+        [InlineData("دانشگاهToolStripMenuItem", "Form_university", "University", null, "دانشگاه تهران")]
         [InlineData("دروسToolStripMenuItem", "Form_Course", "Course", null, "پایگاه داده")]
         [InlineData("زبانبToolStripMenuItem", "Form_Language", "Language", null, "C#")]
         [InlineData("سطوحToolStripMenuItem", "Form_Level", "Level", null, "کارشناسی")]
@@ -128,7 +128,7 @@ namespace projeh.Tests
         [Fact]
         public void RowThatTheTableRefusesShowsTheErrorAndTheWindowStaysToFinishIt()
         {
-            Ui.InWindow("دانشگاهToolStripMenuItem", "Form_Person",
+            Ui.InWindow("دانشجوToolStripMenuItem", "Form_Person",
                 Ui.On("Form_Person", form =>
                 {
                     AddAndType(form, null, "علی");
@@ -189,7 +189,7 @@ namespace projeh.Tests
         }
 
         [Theory]
-        [InlineData("کاربرانToolStripMenuItem1", "Form_R_person", "7", "علی", "رضایی", "دانشگاه تهران")]
+        [InlineData("دانشجویانToolStripMenuItem", "Form_R_person", "7", "علی", "رضایی", "دانشگاه تهران")]
         [InlineData("دروسToolStripMenuItem1", "Form_R_course", "1", "پایگاه داده")]
         [InlineData("پروژهToolStripMenuItem2", "Form_R_Project", "1", "کتابخانه", "", "", "500", "پایگاه داده", "C#", "کارشناسی")]
         public void ReportListsTheDatabaseRows(string menuItem, string formName, params string[] cells)
