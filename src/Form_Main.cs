@@ -14,7 +14,7 @@ namespace projeh
         /// <summary>
         /// One login form is kept for the whole loop, so each retry reuses the same instance.
         /// </summary>
-        Form_Login frm = new Form_Login();
+        Form_Login frm_login = new Form_Login();
 
         private void Form_Main_Load(object sender, EventArgs e)
         {
@@ -25,7 +25,7 @@ namespace projeh
             // Cancel, shows it again.
             do
             {
-                r = frm.ShowDialog();
+                r = frm_login.ShowDialog();
                 switch (r)
                 {
                     case DialogResult.OK:
@@ -50,7 +50,7 @@ namespace projeh
                         break;
                 }
             } while (q);
-            frm.Close();
+            frm_login.Close();
             // Abort is the only way out of the loop without a login, so it closes this window.
             // The close waits until Load is over: Mono disposes a window closed inside its Load
             // while it is still being shown.
@@ -202,10 +202,9 @@ namespace projeh
 
         private void پروژهToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            // This local frm hides the login form field inside this handler.
-            Form_R_Project frm = new Form_R_Project();
-            frm.ShowDialog();
-            frm.Dispose();
+            Form_R_Project frm_R_project = new Form_R_Project();
+            frm_R_project.ShowDialog();
+            frm_R_project.Dispose();
         }
 
 
