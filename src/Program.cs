@@ -41,6 +41,16 @@ namespace projeh
             navigator.AddNewItem = addNew;
             // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
             navigator.AddNewItem.Click += (sender, e) => source.MoveLast();
+            // Mono's grid selects the row whose header is clicked but leaves its current row, and so
+            // the position that the navigator's delete removes, where it was; .NET's makes it current.
+            grid.MouseClick += (sender, e) =>
+            {
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex < source.Count)
+                {
+                    source.Position = hit.RowIndex;
+                }
+            };
             // Mono's DataView reports a new row as added again when its edit ends, and the grid shows
             // a blank row that is not in the table: the grid is laid anew from the table's rows.
             source.ListChanged += (sender, e) =>

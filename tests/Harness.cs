@@ -233,11 +233,19 @@ namespace projeh.Tests
         /// </summary>
         public static void MouseClick(ToolStripItem item)
         {
-            IntPtr point = (IntPtr)((item.Bounds.Top + item.Height / 2) << 16 | (item.Bounds.Left + item.Width / 2));
+            MouseClick(item.Owner, item.Bounds);
+        }
+
+        /// <summary>
+        /// Clicks the middle of the control's area with the mouse.
+        /// </summary>
+        public static void MouseClick(Control control, System.Drawing.Rectangle area)
+        {
+            IntPtr point = (IntPtr)((area.Top + area.Height / 2) << 16 | (area.Left + area.Width / 2));
             // WM_MOUSEMOVE, WM_LBUTTONDOWN, WM_LBUTTONUP
             foreach (int message in new[] { 0x200, 0x201, 0x202 })
             {
-                Send(item.Owner, message, (IntPtr)(message == 0x201 ? 1 : 0), point);
+                Send(control, message, (IntPtr)(message == 0x201 ? 1 : 0), point);
             }
         }
 

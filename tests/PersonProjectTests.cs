@@ -56,7 +56,10 @@ namespace projeh.Tests
                     Assert.Equal(Properties.Settings.Default.Saveed_Success, Ui.Messages.Last());
                     Assert.Equal(3, Db.Count("ProjectOfPerson"));
                     Assert.Equal(1, Db.Count("ProjectOfPerson", "PersonID = 8 AND ProjectID = 1"));
-                    links.Position = 0;
+                    DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+                    Assert.NotEqual(0, links.Position);
+                    // A click on its row header makes the row current, so the delete removes that row.
+                    Ui.MouseClick(grid, grid.GetCellDisplayRectangle(-1, 0, false));
                     Ui.Click(form, "bindingNavigatorDeleteItem");
                     Ui.Click(form, "projectOfPersonBindingNavigatorSaveItem");
                 }),
