@@ -51,6 +51,15 @@ namespace projeh
                     source.Position = hit.RowIndex;
                 }
             };
+            // After the navigator's delete, Mono's grid marks the row that takes the deleted one's place but
+            // leaves the position one row on; .NET keeps both on that row.
+            navigator.DeleteItem.Click += (sender, e) =>
+            {
+                if (grid.CurrentRow != null)
+                {
+                    source.Position = grid.CurrentRow.Index;
+                }
+            };
             // Mono's DataView reports a new row as added again when its edit ends, and the grid shows
             // a blank row that is not in the table: the grid is laid anew from the table's rows.
             source.ListChanged += (sender, e) =>

@@ -166,6 +166,23 @@ namespace projeh.Tests
         }
 
         [Fact]
+        public void TwoDeletesInARowRemoveTheFirstTwoRows()
+        {
+            Db.Scalar("INSERT INTO Course (CourseName) VALUES ('Algebra'), ('Biology'), ('Chemistry'), ('Drawing')");
+            Ui.InWindow("دروسToolStripMenuItem", "Form_Course",
+                Ui.On("Form_Course", form =>
+                {
+                    BindingNavigator navigator = form.Controls.OfType<BindingNavigator>().Single();
+                    Ui.MouseClick(navigator.DeleteItem);
+                    Ui.MouseClick(navigator.DeleteItem);
+                    Save(form);
+                }),
+                Ui.Message());
+            Assert.Equal(2, Db.Count("Course", "CourseName IN ('Chemistry', 'Drawing')"));
+            Assert.Equal(2, Db.Count("Course"));
+        }
+
+        [Fact]
         public void LogWindowListsTheLogin()
         {
             Ui.InWindow("logToolStripMenuItem", "Form_Log",
