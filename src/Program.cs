@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
@@ -61,13 +62,19 @@ namespace projeh
                 }
             };
             // Mono's DataView reports a new row as added again when its edit ends, and the grid shows
-            // a blank row that is not in the table: the grid is laid anew from the table's rows.
+            // a blank row that is not in the table: that row goes, and the grid's current cell stays.
             source.ListChanged += (sender, e) =>
             {
-                if (grid.RowCount != source.Count)
+                while (grid.RowCount > source.Count)
                 {
-                    source.ResetBindings(false);
+                    grid.Rows.RemoveAt(grid.RowCount - 1);
                 }
+            };
+            // .NET's grid edits no cell whose table column is read-only, such as a serial key; Mono's does.
+            grid.CellBeginEdit += (sender, e) =>
+            {
+                PropertyDescriptor property = source.GetItemProperties(null).Find(grid.Columns[e.ColumnIndex].DataPropertyName, false);
+                e.Cancel = property != null && property.IsReadOnly;
             };
         }
 

@@ -183,6 +183,22 @@ namespace projeh.Tests
         }
 
         [Fact]
+        public void NewRowLeftByTheFirstButtonIsKept()
+        {
+            Db.Scalar("INSERT INTO Level (LevelName) VALUES ('Bachelor'), ('Master')");
+            Ui.InWindow("سطوحToolStripMenuItem", "Form_Level",
+                Ui.On("Form_Level", form =>
+                {
+                    AddAndType(form, null, "Doctor");
+                    Ui.MouseClick(form.Controls.OfType<BindingNavigator>().Single().MoveFirstItem);
+                    Save(form);
+                }),
+                Ui.Message());
+            Assert.Equal(new[] { Properties.Settings.Default.Saveed_Success }, Ui.Messages);
+            Assert.Equal(1, Db.Count("Level", "LevelName = 'Doctor'"));
+        }
+
+        [Fact]
         public void LogWindowListsTheLogin()
         {
             Ui.InWindow("logToolStripMenuItem", "Form_Log",
