@@ -62,6 +62,7 @@ namespace projeh
             try
             {
                 // Unsaved edits are discarded by this reload.
+                this.dataGridView1.CancelEdit();
                 this.dataSet_projeh.Course.Clear();
                 if (this.courseTableAdapter.Fill(this.dataSet_projeh.Course) > 0)
                 {

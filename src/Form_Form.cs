@@ -62,6 +62,7 @@ namespace projeh
             try
             {
                 // Unsaved edits are discarded by this reload.
+                this.dataGridView1.CancelEdit();
                 this.dataSet_projeh.Forms.Clear();
                 if (this.formsTableAdapter.Fill(this.dataSet_projeh.Forms) > 0)
                 {

@@ -203,6 +203,7 @@ namespace projeh
             try
             {
                 // Unsaved edits are discarded by this reload.
+                this.dataGridView1.CancelEdit();
                 this.dataSet_projeh.ProjectOfPerson.Clear();
 
                 if (this.projectOfPersonTableAdapter.Fill(this.dataSet_projeh.ProjectOfPerson) > 0)

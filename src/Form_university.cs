@@ -62,6 +62,7 @@ namespace projeh
             try
             {
                 // Unsaved edits are discarded by this reload.
+                this.dataGridView1.CancelEdit();
                 this.dataSet_projeh.University.Clear();
                 if (this.universityTableAdapter.Fill(this.dataSet_projeh.University) > 0)
                 {

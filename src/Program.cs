@@ -29,17 +29,20 @@ namespace projeh
         internal static void MendGrid(BindingNavigator navigator, DataGridView grid)
         {
             BindingSource source = navigator.BindingSource;
-            // .NET's navigator validates before it adds, which writes the focused box's text and ends
-            // the grid's cell edit into the row; Mono's does not, so a handler of its own does that
-            // first: setting AddNewItem again puts the navigator's handler after it.
-            ToolStripItem addNew = navigator.AddNewItem;
-            navigator.AddNewItem = null;
-            addNew.Click += (sender, e) =>
+            // .NET's navigator validates before it adds or deletes, which writes the focused box's text
+            // and ends the grid's cell edit into the row; Mono's does not, so a handler of its own does
+            // that first: setting AddNewItem and DeleteItem again puts the navigator's handlers after it.
+            EventHandler validate = (sender, e) =>
             {
                 WriteFocusedBox(navigator.FindForm());
                 grid.EndEdit();
             };
+            ToolStripItem addNew = navigator.AddNewItem, delete = navigator.DeleteItem;
+            navigator.AddNewItem = navigator.DeleteItem = null;
+            addNew.Click += validate;
+            delete.Click += validate;
             navigator.AddNewItem = addNew;
+            navigator.DeleteItem = delete;
             // Mono's BindingSource.AddNew leaves the position where it was; the grid edits the new row.
             navigator.AddNewItem.Click += (sender, e) => source.MoveLast();
             // Mono's grid selects the row whose header is clicked but leaves its current row, and so

@@ -183,6 +183,23 @@ namespace projeh.Tests
         }
 
         [Fact]
+        public void RowDeletedWhileItsNameIsTypedGoesWithTheTextAndTheNextRowKeepsItsName()
+        {
+            Db.Scalar("INSERT INTO Language (LanguageName) VALUES ('Ada'), ('Basic'), ('Cobol')");
+            Ui.InWindow("زبانبToolStripMenuItem", "Form_Language",
+                Ui.On("Form_Language", form =>
+                {
+                    DataGridView grid = Ui.Find<DataGridView>(form, "dataGridView1");
+                    Type(grid, grid.Rows[1], null, "Delphi");
+                    Ui.MouseClick(form.Controls.OfType<BindingNavigator>().Single().DeleteItem);
+                    Save(form);
+                }),
+                Ui.Message());
+            Assert.Equal(2, Db.Count("Language", "LanguageName IN ('Ada', 'Cobol')"));
+            Assert.Equal(2, Db.Count("Language"));
+        }
+
+        [Fact]
         public void NewRowLeftByTheFirstButtonIsKept()
         {
             Db.Scalar("INSERT INTO Level (LevelName) VALUES ('Bachelor'), ('Master')");
